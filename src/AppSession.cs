@@ -4,7 +4,7 @@
  * default, so no string or list starts out null. SetData later swaps in new result and log lists
  * and stamps the update time.
  */
-using SunnyUI;
+using Sunny.UI;
 using System;
 using System.Collections.Generic;
 

@@ -111,14 +111,17 @@ namespace Obsalin
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA("");
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
-                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
-                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
-                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
-                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
-                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                // All six are read before any is stored, so one bad interval keeps every earlier one.
+                int[] intervals = new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }
+                    .Select(box => Convert.ToInt32(box.Text)).ToArray();
+                Session.Cfg.IntervalListMin = intervals[0];
+                Session.Cfg.IntervalListMax = intervals[1];
+                Session.Cfg.IntervalNextPageMin = intervals[2];
+                Session.Cfg.IntervalNextPageMax = intervals[3];
+                Session.Cfg.IntervalDetailMin = intervals[4];
+                Session.Cfg.IntervalDetailMax = intervals[5];
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
