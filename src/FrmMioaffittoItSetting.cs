@@ -108,12 +108,12 @@ namespace Obsalin
                 }
 
                 step = 3;
+                // All six are read first, so a bad interval stores none of the fields below.
+                int[] intervals = new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }
+                    .Select(box => Convert.ToInt32(box.Text)).ToArray();
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA("");
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                // All six are read before any is stored, so one bad interval keeps every earlier one.
-                int[] intervals = new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }
-                    .Select(box => Convert.ToInt32(box.Text)).ToArray();
                 Session.Cfg.IntervalListMin = intervals[0];
                 Session.Cfg.IntervalListMax = intervals[1];
                 Session.Cfg.IntervalNextPageMin = intervals[2];
@@ -126,6 +126,8 @@ namespace Obsalin
             catch (Exception ex)
             {
                 App.Debug(string.Format("FrmMioaffittoItSetting.btnOK_Click: step:{0}, {1}", step, ex.Message), "ᐜᐻᐳᐺ");
+                DialogResult = DialogResult.None;
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -163,7 +165,7 @@ namespace Obsalin
             LblOptions.Text = t.Options;
             IsSaveOnlyHasPhone.Text = t.IsSaveOnlyHasPhone;
             LblInterval.Text = t.Interval;
-            LblIntervalList.Text = t.GetDetail;
+            LblIntervalList.Text = t.GetList;
             LblIntervalNextPage.Text = t.NextPage;
             LblIntervalDetail.Text = t.GetDetail;
             LblSecond1.Text = t.Seconds;

@@ -19,11 +19,12 @@ namespace Sunny.UI
 
     /// <summary>
     /// A dialog with OK and Cancel along its bottom. OK runs the handlers joined to btnOK, then
-    /// closes the dialog with DialogResult.OK; Cancel closes it with DialogResult.Cancel.
+    /// closes the dialog with DialogResult.OK unless one of them set DialogResult to None;
+    /// Cancel closes it with DialogResult.Cancel.
     /// </summary>
     public class UIEditForm : Form
     {
-        protected Button btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK };
+        protected Button btnOK = new OkButton { Name = "btnOK", Text = "OK" };
         protected Button btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
 
         public UIEditForm()
@@ -35,6 +36,26 @@ namespace Sunny.UI
             AcceptButton = btnOK;
             CancelButton = btnCancel;
             StartPosition = FormStartPosition.CenterScreen;
+        }
+
+        private bool keepOpen;
+
+        public new DialogResult DialogResult
+        {
+            get { return base.DialogResult; }
+            set { keepOpen = value == DialogResult.None; base.DialogResult = value; }
+        }
+
+        // Sets the result only after the handlers, as Mono closes a dialog as soon as its result is set.
+        private class OkButton : Button
+        {
+            protected override void OnClick(EventArgs e)
+            {
+                var form = (UIEditForm)FindForm();
+                form.keepOpen = false;
+                base.OnClick(e);
+                if (!form.keepOpen) form.DialogResult = DialogResult.OK;
+            }
         }
     }
 }

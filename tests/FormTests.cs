@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Obsalin;
 using Xunit;
@@ -84,26 +86,43 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void OkWithAnIntervalThatIsNoNumberKeepsTheEarlierIntervals()
+        public void OkWithAnIntervalThatIsNoNumberSavesNothingTellsTheUserAndStaysOpen()
         {
             AppSession session = NewSession();
             TextWriter stderr = Console.Error;
             var error = new StringWriter();
             Console.SetError(error);
+            var notices = new List<string>();
+            // Closes the message box that OK shows, keeping what it said.
+            var closer = new Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is FrmMioaffittoItSetting)).ToList())
+                {
+                    notices.Add(string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text)) + " " + open.Text);
+                    open.Close();
+                }
+            };
+            closer.Start();
             try
             {
                 using (var form = Open(session))
                 {
+                    Find<TextBox>(form, "Username").Text = "mario";
                     Find<TextBox>(form, "IntervalListMin").Text = "7";
                     Find<TextBox>(form, "IntervalDetailMax").Text = "abc";
                     Find<Button>(form, "btnOK").PerformClick();
+                    Assert.Equal(DialogResult.None, form.DialogResult);
                 }
             }
             finally
             {
+                closer.Dispose();
                 Console.SetError(stderr);
             }
             Assert.Contains("FrmMioaffittoItSetting.btnOK_Click: step:3, ", error.ToString());
+            Assert.Single(notices);
+            Assert.Equal("", session.Cfg.Username);
             Assert.Equal(1, session.Cfg.IntervalListMin);
             Assert.Equal(5, session.Cfg.IntervalDetailMax);
         }
