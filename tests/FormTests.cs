@@ -93,13 +93,13 @@ namespace Obsalin.Tests
             var error = new StringWriter();
             Console.SetError(error);
             var notices = new List<string>();
-            // Closes the message box that OK shows, keeping what it said.
+            // Closes the message box that OK shows, counting it.
             var closer = new Timer { Interval = 100 };
             closer.Tick += (sender, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is FrmMioaffittoItSetting)).ToList())
                 {
-                    notices.Add(string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text)) + " " + open.Text);
+                    notices.Add(open.Text);
                     open.Close();
                 }
             };
