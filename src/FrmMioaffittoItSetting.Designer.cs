@@ -187,7 +187,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Tab1.BringToFront();
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmMioaffittoItSetting_Load);
             this.TabFilters.ResumeLayout(false);
             this.TabFilters.PerformLayout();
             this.TabOptions.ResumeLayout(false);
