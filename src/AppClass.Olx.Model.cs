@@ -6,15 +6,15 @@ namespace Obsalin
 {
     public class OlxUser
     {
-        private OlxUserData private_data;
+        private OlxUserData _data;
         public OlxUserData data {
             get
             {
-                return private_data;
+                return _data;
             }
             set
             {
-                private_data = value;
+                _data = value;
             }
         }
 
