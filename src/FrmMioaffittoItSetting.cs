@@ -78,8 +78,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings initCfg = new AppSettings();
-            SetCfg(initCfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -184,8 +183,7 @@ namespace Obsalin
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var phoneFormat = PhoneFormat.Text;
-                    var phoneFormatHead = StringHelper.GetBetween(phoneFormat, "\uD909", "煇");
+                    var phoneFormatHead = StringHelper.GetBetween(PhoneFormat.Text, "\uD909", "煇");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         var filterPhoneInitialStarts = FilterPhoneInitial.Text.Split("眬", StringSplitOptions.None);
